@@ -427,4 +427,96 @@ namespace CCUSERADMINASOLib
 		#endregion
 	}
 
+	/// <summary>
+	/// Event interface of ICCUserAdminAsoRwNotify. When a handler is added on a COM object, the
+	/// runtime builds the provider named here on it and adds the handler there.
+	/// </summary>
+	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(ICCUserAdminAsoRwNotify), typeof(ICCUserAdminAsoRwNotify_EventProvider))]
+	public interface ICCUserAdminAsoRwNotify_Event
+	{
+		event ICCUserAdminAsoRwNotify_OnDataChangedEventHandler OnDataChanged;
+	}
+
+	/// <summary>
+	/// Event interface of ICCUserAdminAsoEnumSink, joined to its provider in the same way.
+	/// </summary>
+	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(ICCUserAdminAsoEnumSink), typeof(ICCUserAdminAsoEnumSink_EventProvider))]
+	public interface ICCUserAdminAsoEnumSink_Event
+	{
+		event ICCUserAdminAsoEnumSink_OnEnumDataEventHandler OnEnumData;
+	}
+
+	/// <summary>
+	/// Coclass interface: new CCUserAdminRDPAso() creates CCUserAdminRDPAsoClass. It carries the Guid of the class's
+	/// default interface and adds no members.
+	/// </summary>
+	[ComImport, Guid("632E88C7-BF92-4302-A007-33C52485BC5A"), CoClass(typeof(CCUserAdminRDPAsoClass))]
+	public interface CCUserAdminRDPAso : ICCUserAdminAso, ICCUserAdminAsoRwNotify_Event
+	{
+	}
+
+	/// <summary>
+	/// Coclass interface of CCUserAdminRDPAsoEnumClass.
+	/// </summary>
+	[ComImport, Guid("6E6206F5-F46F-43CE-9790-C2D3555566A7"), CoClass(typeof(CCUserAdminRDPAsoEnumClass))]
+	public interface CCUserAdminRDPAsoEnum : ICCUserAdminAsoEnum, ICCUserAdminAsoEnumSink_Event
+	{
+	}
+
+	/// <summary>
+	/// Coclass interface of CCUserAdminUserInfoRDPAsoRwClass.
+	/// </summary>
+	[ComImport, Guid("6F3799D8-D25A-41E1-B340-BB3258997713"), CoClass(typeof(CCUserAdminUserInfoRDPAsoRwClass))]
+	public interface CCUserAdminUserInfoRDPAsoRw : ICCUserAdminUserInfoAsoRw
+	{
+	}
+
+	/// <summary>
+	/// Coclass interface of CCUserAdminAreaRDPAsoRwClass.
+	/// </summary>
+	[ComImport, Guid("9A50560C-1DB9-4BC6-BA98-2E722CD2BAEC"), CoClass(typeof(CCUserAdminAreaRDPAsoRwClass))]
+	public interface CCUserAdminAreaRDPAsoRw : ICCUserAdminAreaAsoRw
+	{
+	}
+
+	/// <summary>
+	/// Coclass interface of CCUserAdminAsoCheckClass.
+	/// </summary>
+	[ComImport, Guid("73D75429-603F-4624-B2E0-260732BA56EF"), CoClass(typeof(CCUserAdminAsoCheckClass))]
+	public interface CCUserAdminAsoCheck : ICCUserAdminUserInfoAsoCheck
+	{
+	}
+
+	/// <summary>
+	/// Coclass interface of CCUserAdminKeyValUserRwRDPClass.
+	/// </summary>
+	[ComImport, Guid("7BE116D4-D126-40EF-A1A9-141811038192"), CoClass(typeof(CCUserAdminKeyValUserRwRDPClass))]
+	public interface CCUserAdminKeyValUserRwRDP : ICCUserAdminKeyValUserRw
+	{
+	}
+
+	/// <summary>
+	/// Coclass interface of CCUserAdminKeyVarMachineRwRDPClass.
+	/// </summary>
+	[ComImport, Guid("E64EBDB6-01F9-4F76-AC66-0C595901C957"), CoClass(typeof(CCUserAdminKeyVarMachineRwRDPClass))]
+	public interface CCUserAdminKeyVarMachineRwRDP : ICCUserAdminKeyVarMachineRw
+	{
+	}
+
+	/// <summary>
+	/// Coclass interface of CCUserAdminLineInfoRDPAsoRwClass.
+	/// </summary>
+	[ComImport, Guid("7A314901-C37A-43AB-B793-5D234620FA54"), CoClass(typeof(CCUserAdminLineInfoRDPAsoRwClass))]
+	public interface CCUserAdminLineInfoRDPAsoRw : ICCUserAdminLineInfoAsoRw
+	{
+	}
+
+	/// <summary>
+	/// Coclass interface of CCUserAdminPermissionRDPAsoRwClass.
+	/// </summary>
+	[ComImport, Guid("CDD7798D-E462-4F89-B964-D238076D54C7"), CoClass(typeof(CCUserAdminPermissionRDPAsoRwClass))]
+	public interface CCUserAdminPermissionRDPAsoRw : ICCUserAdminPermissionAsoRw
+	{
+	}
+
 }
