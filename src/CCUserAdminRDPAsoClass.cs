@@ -39,10 +39,16 @@ namespace CCUSERADMINASOLib
         public virtual extern ICCUserAdminAsoCheck GetCheckInterface([In, ComAliasName("CCUSERADMINASOLib.ENUM_USERADMINDATA")] ENUM_USERADMINDATA EnumUserAdminData, [In, MarshalAs(UnmanagedType.BStr)] string bstrModule);
 
         /// <summary>
+        /// Change notices from ICCUserAdminAsoRwNotify, raised as .NET events through the provider
+        /// that ICCUserAdminAsoRwNotify_Event names.
+        /// </summary>
+        public virtual extern event ICCUserAdminAsoRwNotify_OnDataChangedEventHandler OnDataChanged;
+
+        /// <summary>
         /// No dispatch id here, so late-bound calls go through the interface declaration instead.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        public virtual extern void OnDataChanged([In, ComAliasName("CCUSERADMINASOLib.ENUM_USERADMINDATA")] ENUM_USERADMINDATA EnumProjectData, [In, ComAliasName("CCUSERADMINASOLib.ENUM_ASONOTIFY")] ENUM_ASONOTIFY EnumNotify, [In, MarshalAs(UnmanagedType.Struct)] ref object pvtObject, [In, MarshalAs(UnmanagedType.Struct)] ref object pvtObjectParams, [In] int lCookie);
+        extern void ICCUserAdminAsoContext.OnDataChanged([In, ComAliasName("CCUSERADMINASOLib.ENUM_USERADMINDATA")] ENUM_USERADMINDATA EnumProjectData, [In, ComAliasName("CCUSERADMINASOLib.ENUM_ASONOTIFY")] ENUM_ASONOTIFY EnumNotify, [In, MarshalAs(UnmanagedType.Struct)] ref object pvtObject, [In, MarshalAs(UnmanagedType.Struct)] ref object pvtObjectParams, [In] int lCookie);
 
         /// <summary>
         /// The read/write members likewise carry no dispatch id on the class and rely on

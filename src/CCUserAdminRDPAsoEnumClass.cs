@@ -29,5 +29,11 @@ namespace CCUSERADMINASOLib
         /// </summary>
         [DispIdAttribute(3), MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern int GetCount([In, ComAliasName("CCUSERADMINASOLib.ENUM_USERADMINDATA")] ENUM_USERADMINDATA EnumUserAdminData, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object pvtFilter);
+
+        /// <summary>
+        /// Enumerated blocks from ICCUserAdminAsoEnumSink, raised as .NET events through the
+        /// provider that ICCUserAdminAsoEnumSink_Event names.
+        /// </summary>
+        public virtual extern event ICCUserAdminAsoEnumSink_OnEnumDataEventHandler OnEnumData;
     }
 }
