@@ -9,4 +9,60 @@ namespace CCUSERADMINASOLib {
 		ASO_NOTIFY_DELETEALL = 3,
 		ASO_NOTIFY_QUEUEOVERFLOW = 4,
 	}
+
+	internal sealed partial class ICCUserAdminAsoRwNotify_EventProvider
+	{
+		/// <summary>
+		/// The cleanup a finalizer runs, and Dispose: ends every remaining connection with its
+		/// sink's cookie and releases the connection point. Nothing it meets is thrown out of it.
+		/// </summary>
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (ICCUserAdminAsoRwNotify_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+						}
+						global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (global::System.Exception)
+				{
+				}
+			}
+		}
+	}
+
+	internal sealed partial class ICCUserAdminAsoEnumSink_EventProvider
+	{
+		/// <summary>
+		/// The cleanup a finalizer runs, and Dispose: ends every remaining connection with its
+		/// sink's cookie and releases the connection point. Nothing it meets is thrown out of it.
+		/// </summary>
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (ICCUserAdminAsoEnumSink_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+						}
+						global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (global::System.Exception)
+				{
+				}
+			}
+		}
+	}
 }
