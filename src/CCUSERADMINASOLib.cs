@@ -447,8 +447,8 @@ namespace CCUSERADMINASOLib
 	}
 
 	/// <summary>
-	/// Coclass interface: new CCUserAdminRDPAso() creates CCUserAdminRDPAsoClass. It carries the Guid of the class's
-	/// default interface and adds no members.
+	/// Coclass interface: new CCUserAdminRDPAso() creates CCUserAdminRDPAsoClass. It carries the
+	/// Guid of the class's default interface and adds no members.
 	/// </summary>
 	[ComImport, Guid("632E88C7-BF92-4302-A007-33C52485BC5A"), CoClass(typeof(CCUserAdminRDPAsoClass))]
 	public interface CCUserAdminRDPAso : ICCUserAdminAso, ICCUserAdminAsoRwNotify_Event
