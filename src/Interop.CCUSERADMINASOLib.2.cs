@@ -13,8 +13,9 @@ namespace CCUSERADMINASOLib {
 	internal sealed partial class ICCUserAdminAsoRwNotify_EventProvider
 	{
 		/// <summary>
-		/// The cleanup a finalizer runs, and Dispose: ends every remaining connection with its
-		/// sink's cookie and releases the connection point. Nothing it meets is thrown out of it.
+		/// The cleanup Dispose runs (a plain method, so the GC never calls it): ends every remaining
+		/// connection with its sink's cookie and releases the connection point. Nothing it meets is
+		/// thrown out of it.
 		/// </summary>
 		public void Finalize()
 		{
@@ -41,8 +42,9 @@ namespace CCUSERADMINASOLib {
 	internal sealed partial class ICCUserAdminAsoEnumSink_EventProvider
 	{
 		/// <summary>
-		/// The cleanup a finalizer runs, and Dispose: ends every remaining connection with its
-		/// sink's cookie and releases the connection point. Nothing it meets is thrown out of it.
+		/// The cleanup Dispose runs (a plain method, so the GC never calls it): ends every remaining
+		/// connection with its sink's cookie and releases the connection point. Nothing it meets is
+		/// thrown out of it.
 		/// </summary>
 		public void Finalize()
 		{
