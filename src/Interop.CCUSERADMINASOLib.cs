@@ -313,20 +313,20 @@ namespace CCUSERADMINASOLib
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Create
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfoParams, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(2))]
+       [global::System.Runtime.InteropServices.DispId(2)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Modify
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfoParams, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(3))]
+       [global::System.Runtime.InteropServices.DispId(3)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
        public virtual extern object Read
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo);
-       [global::System.Runtime.InteropServices.DispId((int)(4))]
+       [global::System.Runtime.InteropServices.DispId(4)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Remove
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(5))]
+       [global::System.Runtime.InteropServices.DispId(5)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void RemoveAll
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvtField, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvtFilter, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
@@ -351,7 +351,7 @@ namespace CCUSERADMINASOLib
        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
        public virtual extern object CheckConsistency
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvValues);
-       [global::System.Runtime.InteropServices.DispId((int)(2))]
+       [global::System.Runtime.InteropServices.DispId(2)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
        public virtual extern object GetDefaultValues();
@@ -410,20 +410,20 @@ namespace CCUSERADMINASOLib
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Create
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfoParams, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(2))]
+       [global::System.Runtime.InteropServices.DispId(2)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Modify
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfoParams, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(3))]
+       [global::System.Runtime.InteropServices.DispId(3)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
        public virtual extern object Read
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo);
-       [global::System.Runtime.InteropServices.DispId((int)(4))]
+       [global::System.Runtime.InteropServices.DispId(4)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Remove
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(5))]
+       [global::System.Runtime.InteropServices.DispId(5)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void RemoveAll
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvtField, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvtFilter, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
@@ -442,20 +442,20 @@ namespace CCUSERADMINASOLib
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Create
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfoParams, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(2))]
+       [global::System.Runtime.InteropServices.DispId(2)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Modify
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfoParams, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(3))]
+       [global::System.Runtime.InteropServices.DispId(3)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
        public virtual extern object Read
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo);
-       [global::System.Runtime.InteropServices.DispId((int)(4))]
+       [global::System.Runtime.InteropServices.DispId(4)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Remove
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(5))]
+       [global::System.Runtime.InteropServices.DispId(5)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void RemoveAll
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvtField, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvtFilter, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
@@ -483,20 +483,20 @@ namespace CCUSERADMINASOLib
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Create
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfoParams, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(2))]
+       [global::System.Runtime.InteropServices.DispId(2)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Modify
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfoParams, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(3))]
+       [global::System.Runtime.InteropServices.DispId(3)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
        public virtual extern object Read
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo);
-       [global::System.Runtime.InteropServices.DispId((int)(4))]
+       [global::System.Runtime.InteropServices.DispId(4)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Remove
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(5))]
+       [global::System.Runtime.InteropServices.DispId(5)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void RemoveAll
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvtField, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvtFilter, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
@@ -527,20 +527,20 @@ namespace CCUSERADMINASOLib
        /// Modify takes the key of the existing record first and the new parameters second. Swapping
        /// them passes the wrong variant to each slot.
        /// </summary>
-       [global::System.Runtime.InteropServices.DispId((int)(2))]
+       [global::System.Runtime.InteropServices.DispId(2)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Modify
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfoParams, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(3))]
+       [global::System.Runtime.InteropServices.DispId(3)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
        public virtual extern object Read
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo);
-       [global::System.Runtime.InteropServices.DispId((int)(4))]
+       [global::System.Runtime.InteropServices.DispId(4)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void Remove
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvUserInfo, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
-       [global::System.Runtime.InteropServices.DispId((int)(5))]
+       [global::System.Runtime.InteropServices.DispId(5)]
        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
        public virtual extern void RemoveAll
            ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvtField, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct), global::System.Runtime.InteropServices.In] ref object pvtFilter, [global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.In] int lCookie);
