@@ -300,7 +300,7 @@ namespace CCUSERADMINASOLib
     /// through the COM runtime to the registered class with this GUID.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("1487AD89-B981-4188-8A80-19FCA901C503")]
     [global::System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CCUserAdminAreaRDPAsoRwClass : global::CCUSERADMINASOLib.ICCUserAdminAreaAsoRw, global::CCUSERADMINASOLib.CCUserAdminAreaRDPAsoRw
@@ -337,7 +337,7 @@ namespace CCUSERADMINASOLib
     /// line info and key value checks share one object.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("D399CC60-153A-4C0D-AAA7-A4E67FAEA29E")]
     [global::System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CCUserAdminAsoCheckClass : global::CCUSERADMINASOLib.ICCUserAdminUserInfoAsoCheck, global::CCUSERADMINASOLib.CCUserAdminAsoCheck, global::CCUSERADMINASOLib.ICCUserAdminPermissionAsoCheck, global::CCUSERADMINASOLib.ICCUserAdminLineInfoAsoCheck, global::CCUSERADMINASOLib.ICCUserAdminKeyVarMachineCheck, global::CCUSERADMINASOLib.ICCUserAdminKeyValUserCheck, global::CCUSERADMINASOLib.ICCUserAdminAreaAsoCheck
@@ -401,7 +401,7 @@ namespace CCUSERADMINASOLib
     /// contract as the area class.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("38A8E182-23E4-4013-B941-4024C5A71920")]
     [global::System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CCUserAdminKeyValUserRwRDPClass : global::CCUSERADMINASOLib.ICCUserAdminKeyValUserRw, global::CCUSERADMINASOLib.CCUserAdminKeyValUserRwRDP
@@ -433,7 +433,7 @@ namespace CCUSERADMINASOLib
     /// A coclass for machine key values. It adds ChangeMachineName as DispId 6.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("77944659-71CC-467E-A6C0-313BC7F80097")]
     [global::System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CCUserAdminKeyVarMachineRwRDPClass : global::CCUSERADMINASOLib.ICCUserAdminKeyVarMachineRw, global::CCUSERADMINASOLib.CCUserAdminKeyVarMachineRwRDP
@@ -474,7 +474,7 @@ namespace CCUSERADMINASOLib
     /// on this class.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("B18CF97B-4770-4053-8BAC-C88A931DB4FD")]
     [global::System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CCUserAdminLineInfoRDPAsoRwClass : global::CCUSERADMINASOLib.ICCUserAdminLineInfoAsoRw, global::CCUSERADMINASOLib.CCUserAdminLineInfoRDPAsoRw
@@ -514,7 +514,7 @@ namespace CCUSERADMINASOLib
     /// A coclass for permission records with the standard five record methods, DispIds 1 to 5.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("711562C5-D401-496D-BF12-7911441DD1AA")]
     [global::System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CCUserAdminPermissionRDPAsoRwClass : global::CCUSERADMINASOLib.ICCUserAdminPermissionAsoRw, global::CCUSERADMINASOLib.CCUserAdminPermissionRDPAsoRw
