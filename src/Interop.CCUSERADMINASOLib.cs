@@ -18,12 +18,12 @@ namespace CCUSERADMINASOLib
       /// Arguments are passed straight through. The ref value comes back to the COM caller with any
       /// change the handler made.
       /// </summary>
-      public void OnDataChanged(CCUSERADMINASOLib.ENUM_ASONOTIFY A_1, CCUSERADMINASOLib.ENUM_USERADMINDATA A_2, ref object A_3)
+      public void OnDataChanged(CCUSERADMINASOLib.ENUM_ASONOTIFY EnumAsoModify, CCUSERADMINASOLib.ENUM_USERADMINDATA EnumUserAdminData, ref object pvUserAdminData)
       {
         // With no delegate set, the notification is dropped without error.
         if (m_OnDataChangedDelegate != null)
         {
-          m_OnDataChangedDelegate.Invoke(A_1,A_2,ref A_3);
+          m_OnDataChangedDelegate.Invoke(EnumAsoModify,EnumUserAdminData,ref pvUserAdminData);
         }
       }
       #endregion
@@ -139,11 +139,11 @@ namespace CCUSERADMINASOLib
           }
         }
         //---------------------------------------------------------------------
-        public ICCUserAdminAsoRwNotify_EventProvider(System.Object A_1)
+        public ICCUserAdminAsoRwNotify_EventProvider(System.Object pEventSource)
         {
           // The cast throws InvalidCastException if the object does not expose
           // IConnectionPointContainer. Nothing else is done until the first handler is added.
-          m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1;
+          m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pEventSource;
         }
         //---------------------------------------------------------------------
         public void Dispose()
@@ -173,11 +173,11 @@ namespace CCUSERADMINASOLib
       /// The ref value is handed to the handler as is. Changes made by the handler flow back to the
       /// COM caller.
       /// </summary>
-      public void OnEnumData(CCUSERADMINASOLib.ENUM_USERADMINDATA A_1, ref object A_2, int A_3)
+      public void OnEnumData(CCUSERADMINASOLib.ENUM_USERADMINDATA EnumUserAdminData, ref object pvUserAdminData, int lClientHandle)
       {
         if (m_OnEnumDataDelegate != null)
         {
-          m_OnEnumDataDelegate.Invoke(A_1,ref A_2,A_3);
+          m_OnEnumDataDelegate.Invoke(EnumUserAdminData,ref pvUserAdminData,lClientHandle);
         }
       }
       #endregion
@@ -278,10 +278,10 @@ namespace CCUSERADMINASOLib
           }
         }
         //---------------------------------------------------------------------
-        public ICCUserAdminAsoEnumSink_EventProvider(System.Object A_1)
+        public ICCUserAdminAsoEnumSink_EventProvider(System.Object pEventSource)
         {
           // The object must implement IConnectionPointContainer, or the cast throws here.
-          m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1;
+          m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pEventSource;
         }
         //---------------------------------------------------------------------
         public void Dispose()
