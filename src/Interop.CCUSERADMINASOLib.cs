@@ -54,14 +54,12 @@ namespace CCUSERADMINASOLib
         //---------------------------------------------------------------------
         private void Init()
         {
-          global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
           // This is the IID of the outgoing interface whose connection point handles the
           // data-changed notifications.
           System.Guid tmpIID = new System.Guid(0xC7FA843C, 0xC46E, 0x4EDC, 0xBC, 0x93, 0xA9, 0xBF, 0x9E, 0x3E, 0x97, 0x15);
           // If the object has no connection point for this IID, FindConnectionPoint fails and the
           // first add throws before any sink is created.
-          m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-          m_ConnectionPoint = tmpConnectionPoint;
+          m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
           // The sink list is created together with the connection point, so the two are non-null
           // together.
           m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -84,13 +82,11 @@ namespace CCUSERADMINASOLib
               // Each handler gets its own sink and its own Advise call, so the COM source holds
               // one connection per .NET handler, not one shared connection.
               ICCUserAdminAsoRwNotify_SinkHelper tmpSinkHelper = new ICCUserAdminAsoRwNotify_SinkHelper();
-              int tmpCookie = 0;
               // Advise can throw before the sink is stored. In that case nothing is added to the
               // list and the handler stays unsubscribed.
-              m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
               // The cookie must be kept on the sink because Unadvise needs this exact value to end
               // the connection.
-              tmpSinkHelper.m_dwCookie = tmpCookie;
+              m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
               // The delegate is set after Advise. An event raised in between reaches a sink with a
               // null delegate, and the sink ignores it.
               tmpSinkHelper.m_OnDataChangedDelegate = value;
@@ -207,12 +203,10 @@ namespace CCUSERADMINASOLib
         //---------------------------------------------------------------------
         private void Init()
         {
-          global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
           // This is the IID of the enumeration sink interface. Init fails on the first add if the
           // source does not offer this connection point.
           System.Guid tmpIID = new System.Guid(0xE7CC8C96, 0x29F3, 0x4026, 0x97, 0xE0, 0x28, 0xB3, 0xDA, 0xC2, 0xF7, 0x02);
-          m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-          m_ConnectionPoint = tmpConnectionPoint;
+          m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
           m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         //---------------------------------------------------------------------
@@ -229,11 +223,9 @@ namespace CCUSERADMINASOLib
                 Init();
               }
               ICCUserAdminAsoEnumSink_SinkHelper tmpSinkHelper = new ICCUserAdminAsoEnumSink_SinkHelper();
-              int tmpCookie = 0;
               // One Advise per handler. The cookie returned here is the only way to end this
               // connection later.
-              m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-              tmpSinkHelper.m_dwCookie = tmpCookie;
+              m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
               tmpSinkHelper.m_OnEnumDataDelegate = value;
               m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
