@@ -8,8 +8,8 @@ using Xunit;
 namespace CCUSERADMINASOLib.Tests
 {
     /// <summary>
-    /// Jobs 6 and 4: notices and enumerated blocks reach .NET handlers through the library's
-    /// providers and sink helpers, on the stand-in for the component.
+    /// Notices and enumerated blocks reach .NET handlers through the library's providers and sink
+    /// helpers, on the stand-in for the component.
     /// </summary>
     public class EventTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace CCUSERADMINASOLib.Tests
 {
     /// <summary>
-    /// Job 1 (open the component and reach its parts) needs COM activation, which Linux lacks, so
+    /// Opening the component and reaching its parts needs COM activation, which Linux lacks, so
     /// this checks the joins the runtime follows on Windows.
     /// </summary>
     public class InteropJoinTests
